@@ -156,6 +156,15 @@ namespace DWFGenerator.DWFLibrary.Utils
         CustomDWFPublish    = 62723,
     }
 
+    /// <summary>
+    /// Layout type, selects the page setup that GetPageSetupOption returns
+    /// </summary>
+    public enum ACADLayoutType
+    {
+        Drawing,
+        Mechanical
+    }
+
 
     /// Pagesetup option , Extend base Class
     /// </summary>
@@ -934,6 +943,252 @@ namespace DWFGenerator.DWFLibrary.Utils
             set
             {
                 m_bUsePageSettingsFromUserDwg = value;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Page setup option, Extend base Class
+    /// </summary>
+    public class ACADCommonPageSetupOption : PublishOption
+    {
+        protected String m_strQuality;
+
+        protected String m_strWhatToPlot;
+
+        protected Boolean m_bPlotObjectLineWeights;
+
+        protected Boolean m_bHidePaperspaceObjects;
+
+        protected Boolean m_bPlotwithPlotStyles;
+
+        protected Boolean m_FitTopaper;
+
+        protected String m_strPaperSizeinmm;
+
+        protected String m_strPaperSizeinInch;
+
+        protected Boolean m_bPlotUpside_down;
+
+        protected Boolean m_bPlotPaperspaceLast;
+
+        protected String m_strPlotStyleTable;
+
+        protected String m_strShadePlot;
+
+        protected String m_strDrawingOrientation;
+
+        protected Boolean m_bCentertheplot;
+
+        protected Boolean m_bIncludeModelSpace;
+
+        protected Boolean m_bIncludeLayouts;
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public String Quality
+        {
+            get
+            {
+                return m_strQuality;
+            }
+            set
+            {
+                m_strQuality = value;
+            }
+        }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public String WhatToPlot
+        {
+            get
+            {
+                return m_strWhatToPlot;
+            }
+            set
+            {
+                m_strWhatToPlot = value;
+            }
+        }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public Boolean PlotObjectLineWeights
+        {
+            get
+            {
+                return m_bPlotObjectLineWeights;
+            }
+            set
+            {
+                m_bPlotObjectLineWeights = value;
+            }
+        }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public Boolean HidePaperspaceObjects
+        {
+            get
+            {
+                return m_bHidePaperspaceObjects;
+            }
+            set
+            {
+                m_bHidePaperspaceObjects = value;
+            }
+        }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public Boolean PlotwithPlotStyles
+        {
+            get
+            {
+                return m_bPlotwithPlotStyles;
+            }
+            set
+            {
+                m_bPlotwithPlotStyles = value;
+            }
+        }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public Boolean FitTopaper
+        {
+            get
+            {
+                return m_FitTopaper;
+            }
+            set
+            {
+                m_FitTopaper = value;
+            }
+        }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public String PaperSizeinmm
+        {
+            get
+            {
+                return m_strPaperSizeinmm;
+            }
+            set
+            {
+                m_strPaperSizeinmm = value;
+            }
+        }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public String PaperSizeinInch
+        {
+            get
+            {
+                return m_strPaperSizeinInch;
+            }
+            set
+            {
+                m_strPaperSizeinInch = value;
+            }
+        }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public Boolean PlotUpside_down
+        {
+            get
+            {
+                return m_bPlotUpside_down;
+            }
+            set
+            {
+                m_bPlotUpside_down = value;
+            }
+        }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public Boolean PlotPaperspaceLast
+        {
+            get
+            {
+                return m_bPlotPaperspaceLast;
+            }
+            set
+            {
+                m_bPlotPaperspaceLast = value;
+            }
+        }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public String PlotStyleTable
+        {
+            get
+            {
+                return m_strPlotStyleTable;
+            }
+            set
+            {
+                m_strPlotStyleTable = value;
+            }
+        }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public String ShadePlot
+        {
+            get
+            {
+                return m_strShadePlot;
+            }
+            set
+            {
+                m_strShadePlot = value;
+            }
+        }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public String DrawingOrientation
+        {
+            get
+            {
+                return m_strDrawingOrientation;
+            }
+            set
+            {
+                m_strDrawingOrientation = value;
+            }
+        }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public Boolean Centertheplot
+        {
+            get
+            {
+                return m_bCentertheplot;
+            }
+            set
+            {
+                m_bCentertheplot = value;
+            }
+        }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public Boolean IncludeModelSpace
+        {
+            get
+            {
+                return m_bIncludeModelSpace;
+            }
+            set
+            {
+                m_bIncludeModelSpace = value;
+            }
+        }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public Boolean IncludeLayouts
+        {
+            get
+            {
+                return m_bIncludeLayouts;
+            }
+            set
+            {
+                m_bIncludeLayouts = value;
             }
         }
     }

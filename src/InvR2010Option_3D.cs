@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-namespace DWFGenerator.DWFLibrary.Utils
+namespace DWFGenerator.DWFLibrary.Utils.Custom
 {
     /// <summary>
     /// One version's 3D publish defaults, stored as XML. The constructor sets every value, so

@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-namespace DWFGenerator.DWFLibrary.Utils
+namespace DWFGenerator.DWFLibrary.Utils.Custom
 {
     /// <summary>
     /// One version's 2D drawing publish defaults. It exposes sheet options and none of the 3D model

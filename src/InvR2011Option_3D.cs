@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-namespace DWFGenerator.DWFLibrary.Utils
+namespace DWFGenerator.DWFLibrary.Utils.Custom
 {
     /// <summary>
     /// One version's 3D publish defaults, same members and values as the other 3D sets apart from
