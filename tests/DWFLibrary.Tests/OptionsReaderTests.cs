@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
+using System.Xml.Serialization;
 using DWFGenerator.DWFLibrary.Utils;
 using Xunit;
 
@@ -52,6 +53,137 @@ namespace DWFLibrary.Tests
                     Assert.Equal("Complete", (string)set.Element("PublishMode"));
                 }
             }
+        }
+        [Fact]
+        public void ExistingFileIsReadAsItStands()
+        {
+            string folder = NewFolder();
+            string file = Path.Combine(folder, "Publish Options.xml");
+            new ACADOptionsReader(folder);
+            XDocument document = XDocument.Load(file);
+            XElement common = document.Root.Element("ACADCommonPublishOption2012");
+            common.Element("LogFilePath").Value = "/var/log/publish.log";
+            document.Root.Element("ACADPageSetupOption_Mechanical2012").Element("WhatToPlot").Value = "Extents";
+            document.Save(file);
+            byte[] edited = File.ReadAllBytes(file);
+
+            ACADOptionsReader reader = new ACADOptionsReader(folder);
+
+            Assert.Equal("/var/log/publish.log", reader.GetPublishCommonOptions().LogFilePath);
+            Assert.Equal("Extents", reader.GetPageSetupOption((int)ACADLayoutType.Mechanical).WhatToPlot);
+            Assert.Equal("Layout", reader.GetPageSetupOption((int)ACADLayoutType.Drawing).WhatToPlot);
+            Assert.Equal(edited, File.ReadAllBytes(file));
+        }
+
+        [Fact]
+        public void GettersPickThe2012Sets()
+        {
+            ACADOptionsReader reader = new ACADOptionsReader(NewFolder());
+
+            Assert.Equal("DwfOptions.AutoCAD.Common2012", reader.GetPublishCommonOptions().ID);
+            Assert.Equal("DwfOptions.AutoCAD.AutoCAD2012", reader.GetPageSetupOption((int)ACADLayoutType.Drawing).ID);
+            Assert.Equal("DwfOptions.AutoCAD.Mechanical2012", reader.GetPageSetupOption((int)ACADLayoutType.Mechanical).ID);
+            Assert.Null(reader.GetPageSetupOption(2));
+        }
+
+        [Fact]
+        public void UnreadableOrIncompleteFiles()
+        {
+            // Not XML: the built-in defaults are used and the file is left alone.
+            string folder = NewFolder();
+            string file = Path.Combine(folder, "Publish Options.xml");
+            File.WriteAllText(file, "not xml");
+            ACADOptionsReader reader = new ACADOptionsReader(folder);
+            Assert.Equal("DwfOptions.AutoCAD.Common2012", reader.GetPublishCommonOptions().ID);
+            Assert.Equal("Layout", reader.GetPageSetupOption((int)ACADLayoutType.Mechanical).WhatToPlot);
+            Assert.Equal("not xml", File.ReadAllText(file));
+
+            // Well-formed but without the 2012 sets: nothing is found.
+            folder = NewFolder();
+            File.WriteAllText(Path.Combine(folder, "Publish Options.xml"),
+                "<PublishOptions><ACADCommonPublishOption2013><ID>DwfOptions.AutoCAD.Common2013</ID></ACADCommonPublishOption2013>" +
+                "<ACADPageSetupOption_AutoCAD2013><ID>DwfOptions.AutoCAD.AutoCAD2013</ID></ACADPageSetupOption_AutoCAD2013></PublishOptions>");
+            reader = new ACADOptionsReader(folder);
+            Assert.Null(reader.GetPublishCommonOptions());
+            Assert.Null(reader.GetPageSetupOption((int)ACADLayoutType.Drawing));
+        }
+
+        [Fact]
+        public void EmptyPathUsesApplicationDataFolder()
+        {
+            string configHome = NewFolder();
+            string saved = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configHome);
+            try
+            {
+                new ACADOptionsReader("");
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", saved);
+            }
+            Assert.Single(Directory.GetFiles(configHome, "Publish Options.xml", SearchOption.AllDirectories));
+        }
+
+        [Fact]
+        public void InventorSetRoundTrips()
+        {
+            InvR2009Option_3D option = new InvR2009Option_3D();
+            option.LaunchViewer = false;
+            XmlSerializer serializer = new XmlSerializer(typeof(InvR2009Option_3D));
+            StringWriter writer = new StringWriter();
+            serializer.Serialize(writer, option);
+
+            XElement root = XElement.Parse(writer.ToString());
+            Assert.Equal("InvR2009Option_3D", root.Name.LocalName);
+            Assert.Equal("Complete", (string)root.Element("PublishMode"));
+            Assert.Equal("Medium", (string)root.Element("Facet_Quality"));
+            Assert.Equal("false", (string)root.Element("LaunchViewer"));
+            InvR2009Option_3D read = (InvR2009Option_3D)serializer.Deserialize(new StringReader(writer.ToString()));
+            Assert.Equal(PublishModel.CompleteDWFPublish, read.PublishMode);
+            Assert.False(read.LaunchViewer);
+            Assert.True(read.EnablePrinting);
+        }
+
+        [Fact]
+        public void CustomSetRoundTrips()
+        {
+            DWFGenerator.DWFLibrary.Utils.Custom.InvR2011Option_2D option = new DWFGenerator.DWFLibrary.Utils.Custom.InvR2011Option_2D();
+            option.Include3DModel = true;
+            XmlSerializer serializer = new XmlSerializer(option.GetType());
+            StringWriter writer = new StringWriter();
+            serializer.Serialize(writer, option);
+
+            XElement root = XElement.Parse(writer.ToString());
+            Assert.Equal("InvR2011Option_2D", root.Name.LocalName);
+            Assert.Equal("Custom", (string)root.Element("PublishMode"));
+            Assert.Equal("true", (string)root.Element("AllSheets"));
+            Assert.Equal("true", (string)root.Element("Include3DModel"));
+            Assert.Equal("DWFx", (string)root.Element("DWFType"));
+            var read = (DWFGenerator.DWFLibrary.Utils.Custom.InvR2011Option_2D)serializer.Deserialize(new StringReader(writer.ToString()));
+            Assert.Equal(PublishModel.CustomDWFPublish, read.PublishMode);
+            Assert.True(read.Include3DModel);
+            Assert.Equal("DwfOptions.Inventor.R2011.2D", read.ID);
+        }
+
+        [Fact]
+        public void PageSetupSetRoundTrips()
+        {
+            ACADPageSetupOption_Electrical2009 option = new ACADPageSetupOption_Electrical2009();
+            option.Quality = "High";
+            XmlSerializer serializer = new XmlSerializer(typeof(ACADPageSetupOption_Electrical2009));
+            StringWriter writer = new StringWriter();
+            serializer.Serialize(writer, option);
+
+            XElement root = XElement.Parse(writer.ToString());
+            Assert.Equal("ACADPageSetupOption_Electrical2009", root.Name.LocalName);
+            Assert.Equal("Extents", (string)root.Element("WhatToPlot"));
+            Assert.Equal("false", (string)root.Element("IncludeLayouts"));
+            Assert.Equal("High", (string)root.Element("Quality"));
+            ACADPageSetupOption_Electrical2009 read = (ACADPageSetupOption_Electrical2009)serializer.Deserialize(new StringReader(writer.ToString()));
+            Assert.Equal("High", read.Quality);
+            Assert.Equal("Extents", read.WhatToPlot);
+            Assert.False(read.IncludeLayouts);
         }
     }
 }
