@@ -54,6 +54,7 @@ namespace DWFLibrary.Tests
                 }
             }
         }
+
         [Fact]
         public void ExistingFileIsReadAsItStands()
         {
