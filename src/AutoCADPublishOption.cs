@@ -1320,9 +1320,10 @@ namespace DWFGenerator.DWFLibrary.Utils
         public Boolean DeserializeObject(String strFileName)
         {
             Boolean bResult = false;
+            FileStream textReader = null;
             try
             {
-                FileStream textReader = new FileStream(strFileName, FileMode.Open);
+                textReader = new FileStream(strFileName, FileMode.Open);
                 XmlSerializer xSerializer = new XmlSerializer(typeof(PublishOptions));
                 XmlReaderSettings readerSettings = new XmlReaderSettings();
                 // DTDs are rejected and no resolver is set, so the settings file cannot pull in
@@ -1331,14 +1332,20 @@ namespace DWFGenerator.DWFLibrary.Utils
                 readerSettings.XmlResolver = null;
                 XmlReader xmlReader = XmlReader.Create(textReader, readerSettings);
                 m_PublishOptions = (PublishOptions)xSerializer.Deserialize(xmlReader);
-                // The stream is closed only when deserialization succeeds; on an exception the
-                // catch returns false.
-                textReader.Close();
                 bResult = true;
             }
             catch(Exception)
             {
                 bResult = false;
+            }
+            finally
+            {
+                // The stream is closed on failure too, so a file that cannot be read is not left
+                // open and locked.
+                if(textReader != null)
+                {
+                    textReader.Close();
+                }
             }
 
             return bResult;

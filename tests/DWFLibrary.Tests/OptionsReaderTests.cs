@@ -98,6 +98,8 @@ namespace DWFLibrary.Tests
             Assert.Equal("DwfOptions.AutoCAD.Common2012", reader.GetPublishCommonOptions().ID);
             Assert.Equal("Layout", reader.GetPageSetupOption((int)ACADLayoutType.Mechanical).WhatToPlot);
             Assert.Equal("not xml", File.ReadAllText(file));
+            // The failed read has let go of the file, so it can be rewritten.
+            File.WriteAllText(file, "edited");
 
             // Well-formed but without the 2012 sets: nothing is found.
             folder = NewFolder();
