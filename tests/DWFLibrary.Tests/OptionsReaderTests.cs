@@ -29,6 +29,16 @@ namespace DWFLibrary.Tests
             "ACADPageSetupOption_Mechanical2009:DwfOptions.AutoCAD.Mechanical2009",
         };
 
+        // Writes the option as XML and reads that XML back; returns the written element.
+        static XElement RoundTrip<T>(T option, out T read)
+        {
+            XmlSerializer serializer = new XmlSerializer(typeof(T));
+            StringWriter writer = new StringWriter();
+            serializer.Serialize(writer, option);
+            read = (T)serializer.Deserialize(new StringReader(writer.ToString()));
+            return XElement.Parse(writer.ToString());
+        }
+
         static string NewFolder()
         {
             string folder = Path.Combine(Path.GetTempPath(), "dwflib-" + Guid.NewGuid().ToString("N"));
@@ -133,16 +143,12 @@ namespace DWFLibrary.Tests
         {
             InvR2009Option_3D option = new InvR2009Option_3D();
             option.LaunchViewer = false;
-            XmlSerializer serializer = new XmlSerializer(typeof(InvR2009Option_3D));
-            StringWriter writer = new StringWriter();
-            serializer.Serialize(writer, option);
-
-            XElement root = XElement.Parse(writer.ToString());
+            InvR2009Option_3D read;
+            XElement root = RoundTrip(option, out read);
             Assert.Equal("InvR2009Option_3D", root.Name.LocalName);
             Assert.Equal("Complete", (string)root.Element("PublishMode"));
             Assert.Equal("Medium", (string)root.Element("Facet_Quality"));
             Assert.Equal("false", (string)root.Element("LaunchViewer"));
-            InvR2009Option_3D read = (InvR2009Option_3D)serializer.Deserialize(new StringReader(writer.ToString()));
             Assert.Equal(PublishModel.CompleteDWFPublish, read.PublishMode);
             Assert.False(read.LaunchViewer);
             Assert.True(read.EnablePrinting);
@@ -153,17 +159,13 @@ namespace DWFLibrary.Tests
         {
             DWFGenerator.DWFLibrary.Utils.Custom.InvR2011Option_2D option = new DWFGenerator.DWFLibrary.Utils.Custom.InvR2011Option_2D();
             option.Include3DModel = true;
-            XmlSerializer serializer = new XmlSerializer(option.GetType());
-            StringWriter writer = new StringWriter();
-            serializer.Serialize(writer, option);
-
-            XElement root = XElement.Parse(writer.ToString());
+            DWFGenerator.DWFLibrary.Utils.Custom.InvR2011Option_2D read;
+            XElement root = RoundTrip(option, out read);
             Assert.Equal("InvR2011Option_2D", root.Name.LocalName);
             Assert.Equal("Custom", (string)root.Element("PublishMode"));
             Assert.Equal("true", (string)root.Element("AllSheets"));
             Assert.Equal("true", (string)root.Element("Include3DModel"));
             Assert.Equal("DWFx", (string)root.Element("DWFType"));
-            var read = (DWFGenerator.DWFLibrary.Utils.Custom.InvR2011Option_2D)serializer.Deserialize(new StringReader(writer.ToString()));
             Assert.Equal(PublishModel.CustomDWFPublish, read.PublishMode);
             Assert.True(read.Include3DModel);
             Assert.Equal("DwfOptions.Inventor.R2011.2D", read.ID);
@@ -174,16 +176,12 @@ namespace DWFLibrary.Tests
         {
             ACADPageSetupOption_Electrical2009 option = new ACADPageSetupOption_Electrical2009();
             option.Quality = "High";
-            XmlSerializer serializer = new XmlSerializer(typeof(ACADPageSetupOption_Electrical2009));
-            StringWriter writer = new StringWriter();
-            serializer.Serialize(writer, option);
-
-            XElement root = XElement.Parse(writer.ToString());
+            ACADPageSetupOption_Electrical2009 read;
+            XElement root = RoundTrip(option, out read);
             Assert.Equal("ACADPageSetupOption_Electrical2009", root.Name.LocalName);
             Assert.Equal("Extents", (string)root.Element("WhatToPlot"));
             Assert.Equal("false", (string)root.Element("IncludeLayouts"));
             Assert.Equal("High", (string)root.Element("Quality"));
-            ACADPageSetupOption_Electrical2009 read = (ACADPageSetupOption_Electrical2009)serializer.Deserialize(new StringReader(writer.ToString()));
             Assert.Equal("High", read.Quality);
             Assert.Equal("Extents", read.WhatToPlot);
             Assert.False(read.IncludeLayouts);
