@@ -13,10 +13,9 @@ namespace DWFGenerator.DWFLibrary.Utils.Custom
         /// </summary>
         protected bool m_bLargeAssemblyMode;
         /// <summary>
-        /// Holds a Facet_Quality enum value despite the string-style prefix; XmlSerializer writes
-        /// it as the enum member name.
+        /// Facet quality; XmlSerializer writes it as the enum member name.
         /// </summary>
-        protected Facet_Quality m_strResolution;
+        protected Facet_Quality m_enumResolution;
         public InvR2010Option_3D()
         {
             // Identifies this option set; changing it breaks matching against files saved with the
@@ -204,8 +203,8 @@ namespace DWFGenerator.DWFLibrary.Utils.Custom
         [System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public Facet_Quality Resolution
         {
-            get { return m_strResolution; }
-            set { m_strResolution = value; }
+            get { return m_enumResolution; }
+            set { m_enumResolution = value; }
         }
     }
 }

@@ -58,10 +58,8 @@ namespace DWFGenerator.DWFLibrary.Utils.Custom
         [System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool Include3DModel
         {
-            // The XML element is Include3DModel; the backing field name differs, and renaming this
-            // property would change the element.
-            get { return m_bInclude3DMode; }
-            set { m_bInclude3DMode = value; }
+            get { return m_bInclude3DModel; }
+            set { m_bInclude3DModel = value; }
         }
         [System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool PasswordProtect

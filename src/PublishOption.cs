@@ -16,7 +16,7 @@ namespace DWFGenerator.DWFLibrary.Utils
         protected bool m_bPublishAllSheets;
         protected bool m_bAllSheets;
         protected bool m_bShowExcludedSheets;
-        protected bool m_bInclude3DMode;
+        protected bool m_bInclude3DModel;
         protected bool m_bPasswordProtect;
         protected string m_strPassword;
         protected bool m_bComponentProperties;
