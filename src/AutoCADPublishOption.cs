@@ -1229,9 +1229,6 @@ namespace DWFGenerator.DWFLibrary.Utils
                 Directory.CreateDirectory(strApplicationDataPath);
             }
 
-            // This value is read but not used by the rest of the constructor.
-            String strCurrentPath = Directory.GetCurrentDirectory();
-
             String strPublishOptionFileName = "Publish Options.xml";
 
             // The file name is fixed, so every manager pointed at the same folder reads and writes
@@ -1265,7 +1262,7 @@ namespace DWFGenerator.DWFLibrary.Utils
                 // read or written.
                 if(!bFlag)
                 {
-                    InitilizePublishOptionsFileFormat();
+                    InitializePublishOptionsFileFormat();
                 }
             }
         }
@@ -1356,7 +1353,7 @@ namespace DWFGenerator.DWFLibrary.Utils
         /// categories are included, so 2007 and 2008 option classes and the Electrical page setups
         /// never appear in a newly created file.
         /// </summary>
-        private void InitilizePublishOptionsFileFormat()
+        private void InitializePublishOptionsFileFormat()
         {
             //Inventor 2013
             InvR2013Option_2D inventorR2013Option_2D = new InvR2013Option_2D();
@@ -1453,7 +1450,7 @@ namespace DWFGenerator.DWFLibrary.Utils
             // for writing; an exception here propagates to the constructor's catch.
             FileStream f = File.Create(strFileName);
             f.Close();
-            InitilizePublishOptionsFileFormat();
+            InitializePublishOptionsFileFormat();
             bResult = SerializeObject(strFileName);
 
             return bResult;
@@ -1478,10 +1475,9 @@ namespace DWFGenerator.DWFLibrary.Utils
 
         public ACADCommonPublishOption GetPublishCommonOptions()
         {
-            String strOptionCategoryID = string.Empty;            
             // Always reads the 2012 common category, whichever release is in use; the result is
             // null when the loaded file has no such entry or it is of another type.
-            strOptionCategoryID = OptionCategoryID.DWF_OPTIONS_AUTOCAD_COMMON2012;          
+            String strOptionCategoryID = OptionCategoryID.DWF_OPTIONS_AUTOCAD_COMMON2012;
             ACADCommonPublishOption option = m_optionsManager.PublishOptions.ItemByID(strOptionCategoryID) as ACADCommonPublishOption;
             return option;
 
