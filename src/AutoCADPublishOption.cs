@@ -166,10 +166,10 @@ namespace DWFGenerator.DWFLibrary.Utils
     }
 
 
+    /// <summary>
     /// Pagesetup option , Extend base Class
     /// </summary>
 
-    //AutoCad2007
     // AutoCAD2007
     public class ACADPageSetupOption_AutoCAD2007 : ACADCommonPageSetupOption
     {
@@ -252,10 +252,10 @@ namespace DWFGenerator.DWFLibrary.Utils
             m_bIncludeLayouts = false;
         }
     }
+    /// <summary>
     /// Pagesetup option , Extend base Class
     /// </summary>
 
-    //AutoCad2008
     // AutoCAD2008
     public class ACADPageSetupOption_AutoCAD2008 : ACADCommonPageSetupOption
     {
@@ -331,10 +331,10 @@ namespace DWFGenerator.DWFLibrary.Utils
             m_bIncludeLayouts = false;
         }
     }
+    /// <summary>
     /// Pagesetup option , Extend base Class
     /// </summary>
 
-    //AutoCad2009
     // AutoCAD2009
     [XmlRoot("ACADPageSetupOption_AutoCAD2009")]
     public class ACADPageSetupOption_AutoCAD2009 : ACADCommonPageSetupOption
@@ -414,10 +414,10 @@ namespace DWFGenerator.DWFLibrary.Utils
             m_bIncludeLayouts = false;
         }
     }
+    /// <summary>
     /// Pagesetup option , Extend base Class
     /// </summary>
 
-    //AutoCad2010
     // AutoCAD2010
     [XmlRoot("ACADPageSetupOption_AutoCAD2010")]
     public class ACADPageSetupOption_AutoCAD2010 : ACADCommonPageSetupOption
@@ -524,6 +524,7 @@ namespace DWFGenerator.DWFLibrary.Utils
             m_bIncludeLayouts = true;
         }
     }
+    /// <summary>
     /// Pagesetup option , Extend base Class
     /// </summary>
     // AutoCAD2012
@@ -631,6 +632,7 @@ namespace DWFGenerator.DWFLibrary.Utils
         }
     }
   
+    /// <summary>
     /// Publish option, Extend base Class
     /// </summary>
 
